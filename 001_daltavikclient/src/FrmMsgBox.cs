@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+using daltavik.Controls;
+using daltavik.Utility;
+
+namespace daltavik.client
+{
+    public static class MsgBox
+    {
+        /// <summary>
+        /// Blocks until the dialog closes. sType goes to MessageButton, and the dialog's isYES flag
+        /// is returned.
+        /// </summary>
+        public static bool Show(string MessageTitle, string MessageBody, int sType)
+        {
+            ShowMessage sm = new ShowMessage();
+            sm.MessageTitle = MessageTitle;
+            sm.MessageBody = MessageBody;
+            sm.MessageButton = sType;
+            sm.ShowDialog();
+            return sm.isYES;
+        }
+    }
+
+    public static class MsgBoxQuXiao
+    {
+        /// <summary>
+        /// Same modal dialog, but it returns the dialog's MsgResult string.
+        /// </summary>
+        public static string QuXiaoShow(string MessageTitle, string MessageBody, int sType)
+        {
+            ShowMessage sm = new ShowMessage();
+            sm.MessageTitle = MessageTitle;
+            sm.MessageBody = MessageBody;
+            sm.MessageButton = sType;
+            sm.ShowDialog();
+            return sm.MsgResult;
+        }
+    }
+}
