@@ -52,5 +52,14 @@ namespace daltavik.Utility
             [System.Runtime.InteropServices.DllImportAttribute("ttsMessageDll.dll", EntryPoint = "_getErrorInfo@12")]
             public static extern System.String getErrorInfo(int isRegister, String regMessage, int reg);
         }
+
+        /// <summary>
+        /// What the start keeps in ParamLists.IsRegist: OK is REGISTER_STATUS_REGISTERED.
+        /// </summary>
+        public enum CheckLicenseResult
+        {
+            R_READ_LICENSE_OK = NativeConstants.REGISTER_STATUS_REGISTERED,
+            R_READ_LICENSE_ERROR = 1
+        }
     }
 }

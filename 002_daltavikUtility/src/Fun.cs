@@ -1,0 +1,56 @@
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace daltavik.Utility
+{
+    /// <summary>
+    /// 皮肤与语言的公共方法
+    /// </summary>
+    public static class Fun
+    {
+        /// <summary>
+        /// The skin step: MainImg, the form's background picture that the controls are moved
+        /// onto, is laid over the whole client area and shown. The skin's art is missing, so its
+        /// picture is a blank face of the form's colour.
+        /// </summary>
+        public static void SetRangFrm(Form form)
+        {
+            Control[] found = form.Controls.Find("MainImg", false);
+            if (found.Length == 0)
+                return;
+            PictureBox mainImg = (PictureBox)found[0];
+            mainImg.Bounds = form.ClientRectangle;
+            Bitmap face = new Bitmap(form.ClientSize.Width, form.ClientSize.Height);
+            using (Graphics g = Graphics.FromImage(face))
+                g.Clear(SystemColors.Control);
+            mainImg.Image = face;
+            mainImg.Visible = true;
+            mainImg.SendToBack();
+        }
+
+        /// <summary>
+        /// Puts the form's captions in the language lang, or in ElementObject.CurrLangStr when
+        /// lang is empty. en_us is the language the designers wrote, so its captions stand as
+        /// they are; no other language ships.
+        /// </summary>
+        public static void ChangLang(Form form, string lang)
+        {
+            if (string.IsNullOrEmpty(lang))
+                lang = new ElementObject().CurrLangStr;
+            if (lang == "en_us")
+                return;
+        }
+
+        /// <summary>
+        /// The name the skin editor knows the right-clicked control by: its own name, or for
+        /// the caption of a ButtonControl the button's name.
+        /// </summary>
+        public static void getControlInfo(string type, object sender, out string name)
+        {
+            Control control = (Control)sender;
+            if (type == "Label" && control.Parent is daltavik.Controls.ButtonControl)
+                control = control.Parent;
+            name = control.Name;
+        }
+    }
+}
