@@ -8,7 +8,7 @@ using System.Data.OleDb;
 using daltavik;
 using daltavik.Utility;
 using System.Runtime.InteropServices;
-using daltavik.Utility.XSwfPlayerforWin;
+using static daltavik.Utility.XSwfPlayerforWin;
 
 namespace daltavik.client
 {

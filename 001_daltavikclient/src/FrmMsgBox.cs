@@ -6,6 +6,11 @@ namespace daltavik.client
 {
     public static class MsgBox
     {
+        public static class STYLE
+        {
+            public const int InformationOnly = 1;
+        }
+
         /// <summary>
         /// Blocks until the dialog closes. sType goes to MessageButton, and the dialog's isYES flag
         /// is returned.

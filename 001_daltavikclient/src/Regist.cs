@@ -2,7 +2,7 @@ namespace daltavik.client
 {
     using daltavik.Controls;
     using daltavik.Utility;
-    using daltavik.Utility.RegistInfo;
+    using static daltavik.Utility.RegistInfo;
     using System;
     using System.Collections;
     using System.ComponentModel;

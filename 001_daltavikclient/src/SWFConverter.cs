@@ -7,7 +7,7 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using daltavik.Utility.XSwfPlayerforWin;
+using static daltavik.Utility.XSwfPlayerforWin;
 using daltavik.Utility;
 using System.Threading;
 

@@ -59,7 +59,7 @@ namespace daltavik.client
                 dicImageIcon = daltavik.Utility.ImageHelper.getImageScopeFromXML(strImageConfigXML, out strImage, "ProfileCategoryIcons");
                 dicImageIconList = daltavik.Utility.ImageHelper.getImageScopeFromXML(strImageConfigXML, out strImage, "ProfileListIcons");
                 // A missing XML or image file makes the constructor throw.
-                BigImage = (Bitmap)Image.FromFile("" + System.Windows.Forms.Application.StartupPath + "\\Skins\\Default\\" + strImage + "");//拼成图片大集合的完整路径 
+                BigImage = (Bitmap)Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "skins", "default", strImage));//拼成图片大集合的完整路径 
             }
             catch (System.Exception ex)
             {
@@ -1215,7 +1215,7 @@ namespace daltavik.client
             ObjSelectProfile.cbVideoEncoder = cbVideoEncoder;
             ObjSelectProfile.cbVideoFrameRate = cbVideoFrameRate;
             ObjSelectProfile.cbVideoResolution =cbVideoResolution;
-            ObjSelectProfile.addRadApplicationMenuItem();
+            addRadApplicationMenuItem();
         }
 
         private void timerOpacity_Tick(object sender, EventArgs e)
