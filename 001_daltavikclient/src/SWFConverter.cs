@@ -291,12 +291,12 @@ namespace daltavik.client
             CheckFullView_Label.Visible = false;
             Crop_Btn.Enabled = true;
             Next_Btn.Enabled = true;
-            // Keeps the text after the last backslash, e.g. "C:\a\clip.swf" gives "clip.swf". With
-            // no backslash, LastIndexOf is -1 and the whole string is kept.
-            FileNameValue_Lable.Text = FileName.Substring(FileName.LastIndexOf("\\") + 1);
+            // Keeps the text after the last separator, e.g. "C:\a\clip.swf" or "/a/clip.swf" gives
+            // "clip.swf". With no separator, LastIndexOfAny is -1 and the whole string is kept.
+            FileNameValue_Lable.Text = FileName.Substring(FileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
             // Drops the extension: "clip.swf" gives "clip". The name must contain a dot, otherwise
             // Remove(-1) throws.
-            ParamLists.FlashName = FileName.Substring(FileName.LastIndexOf("\\") + 1).Remove(FileName.Substring(FileName.LastIndexOf("\\") + 1).LastIndexOf("."));
+            ParamLists.FlashName = FileName.Substring(FileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1).Remove(FileName.Substring(FileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1).LastIndexOf("."));
             //创建Log
 
             Utility.LogFile.NativeMethods.CreateLogFile();

@@ -74,7 +74,10 @@ static int swf_read_header(const char *path, struct swfinfo *info)
     info->Version = head[3];
     info->FrameXmax = (xmax - xmin) / 20;
     info->FrameYmax = (ymax - ymin) / 20;
-    info->FrameRateRemainder = rest[0];
+    /* The rate is 8.8 fixed point; the remainder is its fraction in hundredths, without a
+     * trailing zero (12.5 gives 12 and 5, 29.97 gives 29 and 97), as the program shows "R.r". */
+    int hundredths = (rest[0] * 100 + 128) / 256;
+    info->FrameRateRemainder = hundredths % 10 == 0 ? hundredths / 10 : hundredths;
     info->FrameRate = rest[1];
     info->FrameCount = rest[2] | (rest[3] << 8);
     return 0;
