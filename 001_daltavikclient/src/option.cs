@@ -958,7 +958,8 @@ namespace daltavik.client
         //选择录制
         private void RecordCurrent_Btn_Click(object sender, EventArgs e)
         {
-            // Flips the same pair as NoSound_Btn_Click, keeping bCurrent and bNoSound opposite.
+            // Flips the same pair as NoSound_Btn_Click, keeping bCurrent and bNoSound opposite and
+            // audio_source in step.
             if (RecordCurrent_Btn.ButtonState == "Normal" || RecordCurrent_Btn.ButtonState == null)
             {
                 RecordCurrent_Btn.ButtonState = "Change";
@@ -967,6 +968,7 @@ namespace daltavik.client
                 objEle.ActiveFrm = this;
                 objEle.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = false;
+                ParamLists.audio_source = 0;//转换
                 NoSound_Btn.ButtonState = "Change";
                 ElementObject objEle1 = new ElementObject();
                 objEle.IsChange = true;
@@ -982,6 +984,7 @@ namespace daltavik.client
                 objEle.ActiveFrm = this;
                 objEle.SetConSkinProChange(RecordCurrent_Btn);
                 bCurrent = true;
+                ParamLists.audio_source = 1;//转换
                 NoSound_Btn.ButtonState = "Normal";
                 ElementObject objEle1 = new ElementObject();
                 objEle.IsChange = true;

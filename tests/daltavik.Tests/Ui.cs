@@ -22,6 +22,9 @@ namespace daltavik.Tests
             {
                 try { body(); }
                 catch (Exception e) { error = e; }
+                // What the test left open goes with its thread, so that the next test starts clean.
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => !f.InvokeRequired).ToArray())
+                    form.Dispose();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
