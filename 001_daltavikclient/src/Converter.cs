@@ -534,7 +534,9 @@ namespace daltavik.client
                         break;
                 }
             }
-            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_START + 1)
+            // The converter's end message only comes while it converts; Mono also uses 0x401 for
+            // its own mouse-enter, which must not count as the end.
+            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_START + 1 && IsConverter)
             {
                 // Result 0 means the user accepted finishing and this form goes away. Result 1
                 // means the user declined.

@@ -388,8 +388,9 @@ namespace daltavik.client
 
         private void Open_Btn_Click(object sender, EventArgs e)
         {
-            // The path is wrapped in quotes so that spaces in it do not split the argument.
-            Process.Start("explorer.exe", "\"" + this.txtFilePath.Text + "\"");
+            // The path is wrapped in quotes so that spaces in it do not split the argument; its
+            // trailing backslash is dropped, or it would escape the closing quote.
+            Process.Start("explorer.exe", "\"" + this.txtFilePath.Text.TrimEnd('\\') + "\"");
         }
 
         private void timerOpacity_Tick(object sender, EventArgs e)

@@ -1,4 +1,6 @@
+using System.Collections;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace daltavik.Utility
@@ -26,6 +28,25 @@ namespace daltavik.Utility
             mainImg.Image = face;
             mainImg.Visible = true;
             mainImg.SendToBack();
+            form.VisibleChanged -= EndHiddenDialog;
+            form.VisibleChanged += EndHiddenDialog;
+        }
+
+        /// <summary>
+        /// A modal form that hides itself ends its dialog, and the windows that the dialog
+        /// disabled are usable again, as on .NET. Mono gives them back only when the dialog is
+        /// closed, so here they are enabled from its own list of them (a Mono field; .NET has none).
+        /// </summary>
+        private static void EndHiddenDialog(object sender, System.EventArgs e)
+        {
+            Form form = (Form)sender;
+            FieldInfo field = typeof(Form).GetField("disabled_by_showdialog", BindingFlags.NonPublic | BindingFlags.Instance);
+            if (form.Visible || !form.Modal || field == null)
+                return;
+            ArrayList disabled = (ArrayList)field.GetValue(form);
+            foreach (Form other in disabled)
+                other.Enabled = true;
+            disabled.Clear();
         }
 
         /// <summary>

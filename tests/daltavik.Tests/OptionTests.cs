@@ -139,7 +139,7 @@ namespace daltavik.Tests
                     Ui.Click(Ui.Find<ButtonControl>(option, "Back_Btn"));
                 });
                 Ui.Click(Ui.Find<ButtonControl>(main, "Next_Btn"));
-                mainBack = main.Visible;
+                mainBack = main.Visible && main.Enabled;
                 playShown = main.Play_Btn.Visible && !main.Pause_Btn.Visible;
                 main.Close();
             });
