@@ -2,6 +2,7 @@
  * given and hands out blank frames of its size; nothing is played. */
 #include <stdint.h>
 #include <stdlib.h>
+#include <string.h>
 #include "common.h"
 #include "swfheader.h"
 
@@ -50,11 +51,13 @@ int flashplayer_resume(void) { return 0; }
 int flashplayer_set_fullview(int fullview) { return 0; }
 int CreateLogFile(void) { return 0; }
 
-/* A blank 32-bit RGB frame of the movie's size; it stays valid until the next call. */
+/* A blank (white) 32-bit RGB frame of the movie's size; it stays valid until the next call. */
 int flashplayer_get_current_bitmap(unsigned char **buffer, int *width, int *height, int *stride, int *pixel_format)
 {
     free(frame);
-    frame = calloc((size_t)player_width * player_height * 4 + 4, 1);
+    frame = malloc((size_t)player_width * player_height * 4 + 4);
+    if (frame)
+        memset(frame, 0xFF, (size_t)player_width * player_height * 4);
     *buffer = frame;
     *width = player_width;
     *height = player_height;

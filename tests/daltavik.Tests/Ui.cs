@@ -37,12 +37,12 @@ namespace daltavik.Tests
         /// Once a form of type T is open and shown, runs act on it (from the message loop, so
         /// that a modal dialog can be answered).
         /// </summary>
-        public static void WhenOpen<T>(Action<T> act) where T : Form
+        public static void WhenOpen<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null)
                     return;
                 timer.Stop();
@@ -50,6 +50,19 @@ namespace daltavik.Tests
                 act(form);
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next file dialog as a user does: types path as the file name and presses
+        /// Open.
+        /// </summary>
+        public static void ChooseFile(string path)
+        {
+            WhenOpen<Form>(dialog =>
+            {
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle != ComboBoxStyle.DropDownList).Text = path;
+                dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            }, form => form.GetType().Name == "DialogForm");
         }
 
         public static T Find<T>(Control form, string name) where T : Control
@@ -68,8 +81,17 @@ namespace daltavik.Tests
 
         public static void RightClick(Control control)
         {
-            typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 2, 2, 0) });
+            Mouse(control, "OnMouseDown", MouseButtons.Right, 2, 2);
+        }
+
+        /// <summary>
+        /// A mouse event as the user's pointer makes it: what is OnMouseMove, OnMouseDown or
+        /// OnMouseUp, at x, y in the control.
+        /// </summary>
+        public static void Mouse(Control control, string what, MouseButtons button, int x, int y)
+        {
+            typeof(Control).GetMethod(what, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(control, new object[] { new MouseEventArgs(button, 1, x, y, 0) });
         }
     }
 }
