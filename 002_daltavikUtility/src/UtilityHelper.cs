@@ -12,7 +12,7 @@ namespace daltavik.Utility
         /// <summary>
         /// How many language versions each name of a profile holds; [0] is the one shown.
         /// </summary>
-        public const int LANGUAGE_COUNT = 2;
+        internal const int LANGUAGE_COUNT = 2;
 
         /// <summary>
         /// All profiles of the profile folder: an array of tagProfile of profileNum entries.

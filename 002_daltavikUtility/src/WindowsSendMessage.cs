@@ -8,7 +8,7 @@ namespace daltavik.Utility
     /// </summary>
     public static class WindowsSendMessage
     {
-        public const int WM_COPYDATA = 0x004A;
+        private const int WM_COPYDATA = 0x004A;
 
         public enum Messages
         {
@@ -39,7 +39,7 @@ namespace daltavik.Utility
         }
 
         [StructLayout(LayoutKind.Sequential)]
-        public struct COPYDATASTRUCT
+        private struct COPYDATASTRUCT
         {
             public IntPtr dwData;
             public int cbData;
@@ -50,7 +50,7 @@ namespace daltavik.Utility
         public static extern IntPtr FindWindow(string lpClassName, string lpWindowName);
 
         [DllImport("user32.dll")]
-        public static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref COPYDATASTRUCT lParam);
+        private static extern IntPtr SendMessage(IntPtr hWnd, int Msg, IntPtr wParam, ref COPYDATASTRUCT lParam);
 
         /// <summary>
         /// Sends data to hWnd as WM_COPYDATA with flag as its dwData.
