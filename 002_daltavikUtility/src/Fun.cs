@@ -51,15 +51,11 @@ namespace daltavik.Utility
 
         /// <summary>
         /// Puts the form's captions in the language lang, or in ElementObject.CurrLangStr when
-        /// lang is empty. en_us is the language the designers wrote, so its captions stand as
-        /// they are; no other language ships.
+        /// lang is empty. Only en_us ships, the language the designers wrote, so the captions
+        /// stand as they are.
         /// </summary>
         public static void ChangLang(Form form, string lang)
         {
-            if (string.IsNullOrEmpty(lang))
-                lang = new ElementObject().CurrLangStr;
-            if (lang == "en_us")
-                return;
         }
 
         /// <summary>

@@ -12,11 +12,9 @@ namespace daltavik.Tests
     public class CropTests
     {
         /// <summary>
-        /// A 550x400 movie in the main window, Crop pressed, and act run in the open Crop window
-        /// with its preview. The frame is larger than the preview, so the image fills the
-        /// preview less a 10 px margin.
+        /// A 550x400 movie in the main window, and act run with it on the program's thread.
         /// </summary>
-        static void InCrop(Action<SWFConverter, Crop, PictureBox> act)
+        static void WithMovie(Action<SWFConverter> act)
         {
             string movie = SwfFile.Write(Path.Combine(SwfFile.TempFolder("movies"), "clip.swf"), false, 8, 550, 400, 24, 120);
             ParamLists.VersionType = "Trial";
@@ -25,6 +23,19 @@ namespace daltavik.Tests
                 SWFConverter main = new SWFConverter();
                 main.Show();
                 main.CreatNewFlash(movie);
+                act(main);
+                main.Close();
+            });
+        }
+
+        /// <summary>
+        /// Crop pressed, and act run in the open Crop window with its preview. The frame is
+        /// larger than the preview, so the image fills the preview less a 10 px margin.
+        /// </summary>
+        static void InCrop(Action<SWFConverter, Crop, PictureBox> act)
+        {
+            WithMovie(main =>
+            {
                 Ui.WhenOpen<Crop>(crop =>
                 {
                     PictureBox preview = Ui.Find<PictureBox>(crop, "PicShow");
@@ -32,7 +43,6 @@ namespace daltavik.Tests
                     act(main, crop, preview);
                 });
                 Ui.Click(Ui.Find<ButtonControl>(main, "Crop_Btn"));
-                main.Close();
             });
         }
 
@@ -141,17 +151,12 @@ namespace daltavik.Tests
             string logo = Path.Combine(SwfFile.TempFolder("logo"), "logo.png");
             using (Bitmap picture = new Bitmap(64, 64))
                 picture.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
-            string movie = SwfFile.Write(Path.Combine(SwfFile.TempFolder("movies"), "clip.swf"), false, 8, 550, 400, 24, 120);
-            ParamLists.VersionType = "Trial";
             int[] cropped = null, afterCancel = null;
             int logoDeal = -1, w = 0, h = 0;
             bool mainBack = false;
             string pathAfterCancel = "unset";
-            Ui.Run(() =>
+            WithMovie(main =>
             {
-                SWFConverter main = new SWFConverter();
-                main.Show();
-                main.CreatNewFlash(movie);
                 Ui.WhenOpen<Crop>(crop =>
                 {
                     PictureBox preview = Ui.Find<PictureBox>(crop, "PicShow");
@@ -176,7 +181,6 @@ namespace daltavik.Tests
                     pathAfterCancel = ParamLists.ImageWaterMarkPath;
                 });
                 Ui.Click(Ui.Find<ButtonControl>(main, "Crop_Btn"));
-                main.Close();
             });
             Assert.Equal(new[] { 0, 0, w / 2 * 550 / w, h / 2 * 400 / h }, cropped);
             Assert.Equal(0, logoDeal);
