@@ -534,9 +534,9 @@ namespace daltavik.client
                         break;
                 }
             }
-            // The converter's end message only comes while it converts; Mono also uses 0x401 for
-            // its own mouse-enter, which must not count as the end.
-            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_START + 1 && IsConverter)
+            // Mono posts its own 0x401 messages (mouse-enter among them) and no native library can
+            // post into its queue, so only off Mono is 0x401 the converter's end message.
+            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_START + 1 && Type.GetType("Mono.Runtime") == null)
             {
                 // Result 0 means the user accepted finishing and this form goes away. Result 1
                 // means the user declined.

@@ -92,6 +92,39 @@ namespace daltavik.Tests
         }
 
         [Fact]
+        public void Monos_own_0x401_while_converting_asks_nothing()
+        {
+            bool asked = false, converting = false;
+            Convert("MP4 Video (*.mp4)", option => { }, (main, converter) =>
+            {
+                Ui.Click(Ui.Find<ButtonControl>(converter, "StartConverter_Btn"));
+                // A box is answered Yes, as No only let Mono's next mouse-enter ask again.
+                Ui.WhenOpen<ShowMessage>(box =>
+                {
+                    asked = true;
+                    Ui.WhenOpen<ShowMessage>(done => Ui.Click(Ui.Find<ButtonControl>(done, "Confirm_btn").buttonText));
+                    Ui.Click(Ui.Find<ButtonControl>(box, "Yes_Btn").buttonText);
+                });
+                // Posted into the queue as Mono posts its mouse-enter, with the pointer's place in LParam.
+                Type xplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+                object mouseEnter = Enum.ToObject(typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), 0x401);
+                xplatUI.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), mouseEnter.GetType(), typeof(IntPtr), typeof(IntPtr) }, null)
+                    .Invoke(null, new object[] { converter.Handle, mouseEnter, IntPtr.Zero, (IntPtr)((20 << 16) | 30) });
+                System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 500 };
+                later.Tick += delegate
+                {
+                    later.Dispose();
+                    converting = converter.Visible && !converter.IsDisposed && Ui.Find<ButtonControl>(converter, "PauseConverter_Btn").Visible;
+                    converter.Close();
+                    main.Close();
+                };
+                later.Start();
+            });
+            Assert.False(asked);
+            Assert.True(converting);
+        }
+
+        [Fact]
         public void An_audio_only_profile_turns_the_video_off()
         {
             string output = Convert("MP3 Audio (*.mp3)", option => { }, (main, converter) =>
