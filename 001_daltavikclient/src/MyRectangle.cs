@@ -19,25 +19,97 @@ namespace daltavik.client
         private enum Handle { None, TopLeft, Top, TopRight, Right, BottomRight, Bottom, BottomLeft, Left, Inside }
 
         private Handle handle = Handle.None;
+        private int x;
+        private int y;
+        private int width;
+        private int height;
+        private int minWidth = 1;
+        private int minHeight = 1;
+        private int downPointX;
+        private int downPointY;
+        private bool isRadioPaint;
+        private double radioScaling;
+        private Cursor myCursor = Cursors.Default;
+        private bool changeSizeMode;
+        private bool moveMode;
 
-        public int X { get; set; }
-        public int Y { get; set; }
-        public int Width { get; set; }
-        public int Height { get; set; }
-        public int MinWidth { get; set; } = 1;
-        public int MinHeight { get; set; } = 1;
-        public int DownPointX { get; set; }
-        public int DownPointY { get; set; }
+        public int X
+        {
+            get { return x; }
+            set { x = value; }
+        }
+
+        public int Y
+        {
+            get { return y; }
+            set { y = value; }
+        }
+
+        public int Width
+        {
+            get { return width; }
+            set { width = value; }
+        }
+
+        public int Height
+        {
+            get { return height; }
+            set { height = value; }
+        }
+
+        public int MinWidth
+        {
+            get { return minWidth; }
+            set { minWidth = value; }
+        }
+
+        public int MinHeight
+        {
+            get { return minHeight; }
+            set { minHeight = value; }
+        }
+
+        public int DownPointX
+        {
+            get { return downPointX; }
+            set { downPointX = value; }
+        }
+
+        public int DownPointY
+        {
+            get { return downPointY; }
+            set { downPointY = value; }
+        }
 
         /// <summary>
         /// Keep Width / Height at RadioScaling while resizing.
         /// </summary>
-        public bool IsRadioPaint { get; set; }
-        public double RadioScaling { get; set; }
+        public bool IsRadioPaint
+        {
+            get { return isRadioPaint; }
+            set { isRadioPaint = value; }
+        }
 
-        public Cursor MyCursor { get; private set; } = Cursors.Default;
-        public bool ChangeSizeMode { get; private set; }
-        public bool MoveMode { get; private set; }
+        public double RadioScaling
+        {
+            get { return radioScaling; }
+            set { radioScaling = value; }
+        }
+
+        public Cursor MyCursor
+        {
+            get { return myCursor; }
+        }
+
+        public bool ChangeSizeMode
+        {
+            get { return changeSizeMode; }
+        }
+
+        public bool MoveMode
+        {
+            get { return moveMode; }
+        }
 
         public Rectangle Rect
         {
@@ -46,18 +118,18 @@ namespace daltavik.client
 
         public void Initialize(int x, int y, int width, int height)
         {
-            X = x;
-            Y = y;
-            Width = width;
-            Height = height;
+            this.x = x;
+            this.y = y;
+            this.width = width;
+            this.height = height;
         }
 
         public void setAllModeFalse()
         {
             handle = Handle.None;
-            MyCursor = Cursors.Default;
-            ChangeSizeMode = false;
-            MoveMode = false;
+            myCursor = Cursors.Default;
+            changeSizeMode = false;
+            moveMode = false;
         }
 
         public bool Contains(int x, int y)
@@ -80,30 +152,44 @@ namespace daltavik.client
 
         private void DrawBox(Graphics g, Color color, System.Drawing.Drawing2D.DashStyle style)
         {
-            using (Pen pen = new Pen(color))
-            using (SolidBrush brush = new SolidBrush(color))
+            Pen pen = new Pen(color);
+            SolidBrush brush = new SolidBrush(color);
+            pen.DashStyle = style;
+            g.DrawRectangle(pen, Rect);
+            foreach (Handle h in new Handle[] { Handle.TopLeft, Handle.Top, Handle.TopRight, Handle.Right, Handle.BottomRight, Handle.Bottom, Handle.BottomLeft, Handle.Left })
             {
-                pen.DashStyle = style;
-                g.DrawRectangle(pen, Rect);
-                foreach (Handle h in new Handle[] { Handle.TopLeft, Handle.Top, Handle.TopRight, Handle.Right, Handle.BottomRight, Handle.Bottom, Handle.BottomLeft, Handle.Left })
-                    g.FillRectangle(brush, HandleRect(h));
+                g.FillRectangle(brush, HandleRect(h));
             }
+            brush.Dispose();
+            pen.Dispose();
         }
 
         private Rectangle HandleRect(Handle h)
         {
-            int left = X - HandleSize / 2, middleX = X + Width / 2 - HandleSize / 2, right = X + Width - HandleSize / 2;
-            int top = Y - HandleSize / 2, middleY = Y + Height / 2 - HandleSize / 2, bottom = Y + Height - HandleSize / 2;
+            int left = x - HandleSize / 2;
+            int middleX = x + width / 2 - HandleSize / 2;
+            int right = x + width - HandleSize / 2;
+            int top = y - HandleSize / 2;
+            int middleY = y + height / 2 - HandleSize / 2;
+            int bottom = y + height - HandleSize / 2;
             switch (h)
             {
-                case Handle.TopLeft: return new Rectangle(left, top, HandleSize, HandleSize);
-                case Handle.Top: return new Rectangle(middleX, top, HandleSize, HandleSize);
-                case Handle.TopRight: return new Rectangle(right, top, HandleSize, HandleSize);
-                case Handle.Right: return new Rectangle(right, middleY, HandleSize, HandleSize);
-                case Handle.BottomRight: return new Rectangle(right, bottom, HandleSize, HandleSize);
-                case Handle.Bottom: return new Rectangle(middleX, bottom, HandleSize, HandleSize);
-                case Handle.BottomLeft: return new Rectangle(left, bottom, HandleSize, HandleSize);
-                default: return new Rectangle(left, middleY, HandleSize, HandleSize);
+                case Handle.TopLeft:
+                    return new Rectangle(left, top, HandleSize, HandleSize);
+                case Handle.Top:
+                    return new Rectangle(middleX, top, HandleSize, HandleSize);
+                case Handle.TopRight:
+                    return new Rectangle(right, top, HandleSize, HandleSize);
+                case Handle.Right:
+                    return new Rectangle(right, middleY, HandleSize, HandleSize);
+                case Handle.BottomRight:
+                    return new Rectangle(right, bottom, HandleSize, HandleSize);
+                case Handle.Bottom:
+                    return new Rectangle(middleX, bottom, HandleSize, HandleSize);
+                case Handle.BottomLeft:
+                    return new Rectangle(left, bottom, HandleSize, HandleSize);
+                default:
+                    return new Rectangle(left, middleY, HandleSize, HandleSize);
             }
         }
 
@@ -116,12 +202,12 @@ namespace daltavik.client
         {
             if (e.Button == MouseButtons.Left)
             {
-                ChangeSizeMode = handle != Handle.None && handle != Handle.Inside;
-                MoveMode = handle == Handle.Inside;
+                changeSizeMode = handle != Handle.None && handle != Handle.Inside;
+                moveMode = handle == Handle.Inside;
                 return;
             }
-            ChangeSizeMode = false;
-            MoveMode = false;
+            changeSizeMode = false;
+            moveMode = false;
             handle = Handle.None;
             foreach (Handle h in new Handle[] { Handle.TopLeft, Handle.Top, Handle.TopRight, Handle.Right, Handle.BottomRight, Handle.Bottom, Handle.BottomLeft, Handle.Left })
             {
@@ -132,15 +218,33 @@ namespace daltavik.client
                 }
             }
             if (handle == Handle.None && Contains(e.X, e.Y))
+            {
                 handle = Handle.Inside;
+            }
             switch (handle)
             {
-                case Handle.TopLeft: case Handle.BottomRight: MyCursor = Cursors.SizeNWSE; break;
-                case Handle.TopRight: case Handle.BottomLeft: MyCursor = Cursors.SizeNESW; break;
-                case Handle.Left: case Handle.Right: MyCursor = Cursors.SizeWE; break;
-                case Handle.Top: case Handle.Bottom: MyCursor = Cursors.SizeNS; break;
-                case Handle.Inside: MyCursor = Cursors.SizeAll; break;
-                default: MyCursor = Cursors.Default; break;
+                case Handle.TopLeft:
+                case Handle.BottomRight:
+                    myCursor = Cursors.SizeNWSE;
+                    break;
+                case Handle.TopRight:
+                case Handle.BottomLeft:
+                    myCursor = Cursors.SizeNESW;
+                    break;
+                case Handle.Left:
+                case Handle.Right:
+                    myCursor = Cursors.SizeWE;
+                    break;
+                case Handle.Top:
+                case Handle.Bottom:
+                    myCursor = Cursors.SizeNS;
+                    break;
+                case Handle.Inside:
+                    myCursor = Cursors.SizeAll;
+                    break;
+                default:
+                    myCursor = Cursors.Default;
+                    break;
             }
         }
 
@@ -153,7 +257,9 @@ namespace daltavik.client
         {
             Rectangle box = Resized(e.X, e.Y);
             if (bounds.Contains(box))
+            {
                 Initialize(box.X, box.Y, box.Width, box.Height);
+            }
         }
 
         /// <summary>
@@ -165,28 +271,46 @@ namespace daltavik.client
             Rectangle resized = Resized(e.X, e.Y);
             Rectangle onParent = new Rectangle(box.Left + resized.X, box.Top + resized.Y, resized.Width, resized.Height);
             if (box.Parent == null || box.Parent.ClientRectangle.Contains(onParent))
+            {
                 Initialize(resized.X, resized.Y, resized.Width, resized.Height);
+            }
         }
 
-        private Rectangle Resized(int x, int y)
+        private Rectangle Resized(int pointX, int pointY)
         {
-            int left = X, top = Y, right = X + Width, bottom = Y + Height;
-            if (handle == Handle.TopLeft || handle == Handle.Left || handle == Handle.BottomLeft) left = Math.Min(x, right - MinWidth);
-            if (handle == Handle.TopRight || handle == Handle.Right || handle == Handle.BottomRight) right = Math.Max(x, left + MinWidth);
-            if (handle == Handle.TopLeft || handle == Handle.Top || handle == Handle.TopRight) top = Math.Min(y, bottom - MinHeight);
-            if (handle == Handle.BottomLeft || handle == Handle.Bottom || handle == Handle.BottomRight) bottom = Math.Max(y, top + MinHeight);
-            if (IsRadioPaint && RadioScaling > 0)
+            int left = x;
+            int top = y;
+            int right = x + width;
+            int bottom = y + height;
+            if (handle == Handle.TopLeft || handle == Handle.Left || handle == Handle.BottomLeft)
+            {
+                left = Math.Min(pointX, right - minWidth);
+            }
+            if (handle == Handle.TopRight || handle == Handle.Right || handle == Handle.BottomRight)
+            {
+                right = Math.Max(pointX, left + minWidth);
+            }
+            if (handle == Handle.TopLeft || handle == Handle.Top || handle == Handle.TopRight)
+            {
+                top = Math.Min(pointY, bottom - minHeight);
+            }
+            if (handle == Handle.BottomLeft || handle == Handle.Bottom || handle == Handle.BottomRight)
+            {
+                bottom = Math.Max(pointY, top + minHeight);
+            }
+            if (isRadioPaint && radioScaling > 0)
             {
                 if (handle == Handle.Top || handle == Handle.Bottom)
                 {
-                    int width = (int)Math.Round((bottom - top) * RadioScaling);
-                    right = left + width;
+                    right = left + (int)Math.Round((bottom - top) * radioScaling);
+                }
+                else if (handle == Handle.TopLeft || handle == Handle.TopRight)
+                {
+                    top = bottom - (int)Math.Round((right - left) / radioScaling);
                 }
                 else
                 {
-                    int height = (int)Math.Round((right - left) / RadioScaling);
-                    if (handle == Handle.TopLeft || handle == Handle.TopRight) top = bottom - height;
-                    else bottom = top + height;
+                    bottom = top + (int)Math.Round((right - left) / radioScaling);
                 }
             }
             return new Rectangle(left, top, right - left, bottom - top);

@@ -9,6 +9,8 @@ namespace daltavik.Utility
     public class ElementObject
     {
         private static string currLangStr = "en_us";
+        private Form activeFrm;
+        private bool isChange;
 
         /// <summary>
         /// The language of the program, shared by every form (en_us: the designers' texts).
@@ -19,12 +21,20 @@ namespace daltavik.Utility
             set { currLangStr = value; }
         }
 
-        public Form ActiveFrm { get; set; }
+        public Form ActiveFrm
+        {
+            get { return activeFrm; }
+            set { activeFrm = value; }
+        }
 
         /// <summary>
         /// Whether SetConSkinProChange follows the button's ButtonState.
         /// </summary>
-        public bool IsChange { get; set; }
+        public bool IsChange
+        {
+            get { return isChange; }
+            set { isChange = value; }
+        }
 
         /// <summary>
         /// Redraws the button with the pictures of its ButtonState: the Change set for "Change",
@@ -32,8 +42,10 @@ namespace daltavik.Utility
         /// </summary>
         public void SetConSkinProChange(ButtonControl button)
         {
-            if (IsChange)
+            if (isChange)
+            {
                 button.Invalidate();
+            }
         }
     }
 }

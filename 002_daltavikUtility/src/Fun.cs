@@ -23,8 +23,9 @@ namespace daltavik.Utility
             PictureBox mainImg = (PictureBox)found[0];
             mainImg.Bounds = form.ClientRectangle;
             Bitmap face = new Bitmap(form.ClientSize.Width, form.ClientSize.Height);
-            using (Graphics g = Graphics.FromImage(face))
-                g.Clear(SystemColors.Control);
+            Graphics g = Graphics.FromImage(face);
+            g.Clear(SystemColors.Control);
+            g.Dispose();
             mainImg.Image = face;
             mainImg.Visible = true;
             mainImg.SendToBack();

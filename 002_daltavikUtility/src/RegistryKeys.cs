@@ -22,13 +22,14 @@ namespace daltavik.Utility
         /// </summary>
         public string GetRegVal(string path, string name, string defaultValue)
         {
-            using (RegistryKey key = root.OpenSubKey(path))
+            RegistryKey key = root.OpenSubKey(path);
+            if (key == null)
             {
-                if (key == null)
-                    return defaultValue;
-                object value = key.GetValue(name);
-                return value == null ? defaultValue : value.ToString();
+                return defaultValue;
             }
+            object value = key.GetValue(name);
+            key.Close();
+            return value == null ? defaultValue : value.ToString();
         }
 
         public void CreateRegKey(string path)
@@ -38,10 +39,9 @@ namespace daltavik.Utility
 
         public void SetRegVal(string path, string name, string value)
         {
-            using (RegistryKey key = root.CreateSubKey(path))
-            {
-                key.SetValue(name, value);
-            }
+            RegistryKey key = root.CreateSubKey(path);
+            key.SetValue(name, value);
+            key.Close();
         }
     }
 }

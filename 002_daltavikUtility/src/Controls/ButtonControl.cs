@@ -16,6 +16,15 @@ namespace daltavik.Controls
         private string buttonState = "Normal";
         private bool mouseOn = false;
         private bool mouseDown = false;
+        private bool labHint;
+        private Image mouNormal;
+        private Image mouMouseOn;
+        private Image mouMouseDown;
+        private Image mouDisabled;
+        private Image mouNormalChange;
+        private Image mouMouseOnChange;
+        private Image mouMouseDownChange;
+        private Image mouDisabledChange;
 
         public ButtonControl()
         {
@@ -26,17 +35,21 @@ namespace daltavik.Controls
             buttonText.AutoSize = true;
             buttonText.BackColor = Color.Transparent;
             Controls.Add(buttonText);
-            buttonText.MouseEnter += delegate { SetMouse(true, mouseDown); };
-            buttonText.MouseLeave += delegate { SetMouse(ClientRectangle.Contains(PointToClient(Cursor.Position)), false); };
-            buttonText.MouseDown += delegate { SetMouse(true, true); };
-            buttonText.MouseUp += delegate { SetMouse(true, false); };
-            buttonText.SizeChanged += delegate { CenterCaption(); };
+            buttonText.MouseEnter += new EventHandler(buttonText_MouseEnter);
+            buttonText.MouseLeave += new EventHandler(buttonText_MouseLeave);
+            buttonText.MouseDown += new MouseEventHandler(buttonText_MouseDown);
+            buttonText.MouseUp += new MouseEventHandler(buttonText_MouseUp);
+            buttonText.SizeChanged += new EventHandler(buttonText_SizeChanged);
         }
 
         public string Caption
         {
             get { return buttonText.Text; }
-            set { buttonText.Text = value; CenterCaption(); }
+            set
+            {
+                buttonText.Text = value;
+                CenterCaption();
+            }
         }
 
         /// <summary>
@@ -45,19 +58,66 @@ namespace daltavik.Controls
         public string ButtonState
         {
             get { return buttonState; }
-            set { buttonState = value; Invalidate(); }
+            set
+            {
+                buttonState = value;
+                Invalidate();
+            }
         }
 
-        public bool LabHint { get; set; }
+        public bool LabHint
+        {
+            get { return labHint; }
+            set { labHint = value; }
+        }
 
-        public Image MouNormal { get; set; }
-        public Image MouMouseOn { get; set; }
-        public Image MouMouseDown { get; set; }
-        public Image MouDisabled { get; set; }
-        public Image MouNormalChange { get; set; }
-        public Image MouMouseOnChange { get; set; }
-        public Image MouMouseDownChange { get; set; }
-        public Image MouDisabledChange { get; set; }
+        public Image MouNormal
+        {
+            get { return mouNormal; }
+            set { mouNormal = value; }
+        }
+
+        public Image MouMouseOn
+        {
+            get { return mouMouseOn; }
+            set { mouMouseOn = value; }
+        }
+
+        public Image MouMouseDown
+        {
+            get { return mouMouseDown; }
+            set { mouMouseDown = value; }
+        }
+
+        public Image MouDisabled
+        {
+            get { return mouDisabled; }
+            set { mouDisabled = value; }
+        }
+
+        public Image MouNormalChange
+        {
+            get { return mouNormalChange; }
+            set { mouNormalChange = value; }
+        }
+
+        public Image MouMouseOnChange
+        {
+            get { return mouMouseOnChange; }
+            set { mouMouseOnChange = value; }
+        }
+
+        public Image MouMouseDownChange
+        {
+            get { return mouMouseDownChange; }
+            set { mouMouseDownChange = value; }
+        }
+
+        public Image MouDisabledChange
+        {
+            get { return mouDisabledChange; }
+            set { mouDisabledChange = value; }
+        }
 
         /// <summary>
         /// The picture for the current state, or null when the skin has none.
@@ -67,10 +127,19 @@ namespace daltavik.Controls
             get
             {
                 bool change = buttonState == "Change";
-                if (!Enabled) return change ? MouDisabledChange : MouDisabled;
-                if (mouseDown) return change ? MouMouseDownChange : MouMouseDown;
-                if (mouseOn) return change ? MouMouseOnChange : MouMouseOn;
-                return change ? MouNormalChange : MouNormal;
+                if (!Enabled)
+                {
+                    return change ? mouDisabledChange : mouDisabled;
+                }
+                if (mouseDown)
+                {
+                    return change ? mouMouseDownChange : mouMouseDown;
+                }
+                if (mouseOn)
+                {
+                    return change ? mouMouseOnChange : mouMouseOn;
+                }
+                return change ? mouNormalChange : mouNormal;
             }
         }
 
@@ -79,6 +148,31 @@ namespace daltavik.Controls
             mouseOn = on;
             mouseDown = down;
             Invalidate();
+        }
+
+        private void buttonText_MouseEnter(object sender, EventArgs e)
+        {
+            SetMouse(true, mouseDown);
+        }
+
+        private void buttonText_MouseLeave(object sender, EventArgs e)
+        {
+            SetMouse(ClientRectangle.Contains(PointToClient(Cursor.Position)), false);
+        }
+
+        private void buttonText_MouseDown(object sender, MouseEventArgs e)
+        {
+            SetMouse(true, true);
+        }
+
+        private void buttonText_MouseUp(object sender, MouseEventArgs e)
+        {
+            SetMouse(true, false);
+        }
+
+        private void buttonText_SizeChanged(object sender, EventArgs e)
+        {
+            CenterCaption();
         }
 
         private void CenterCaption()
@@ -92,10 +186,29 @@ namespace daltavik.Controls
             CenterCaption();
         }
 
-        protected override void OnMouseEnter(EventArgs e) { base.OnMouseEnter(e); SetMouse(true, mouseDown); }
-        protected override void OnMouseLeave(EventArgs e) { base.OnMouseLeave(e); SetMouse(false, false); }
-        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); SetMouse(true, true); }
-        protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); SetMouse(mouseOn, false); }
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            SetMouse(true, mouseDown);
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            SetMouse(false, false);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            SetMouse(true, true);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            SetMouse(mouseOn, false);
+        }
 
         protected override void OnEnabledChanged(EventArgs e)
         {
@@ -114,12 +227,26 @@ namespace daltavik.Controls
                 e.Graphics.DrawImage(image, ClientRectangle);
                 return;
             }
-            Color back = !Enabled ? Color.FromArgb(225, 225, 225)
-                : mouseDown ? Color.FromArgb(190, 205, 225)
-                : mouseOn ? Color.FromArgb(215, 228, 245)
-                : buttonState == "Change" ? Color.FromArgb(200, 215, 235) : Color.FromArgb(238, 238, 238);
-            using (SolidBrush brush = new SolidBrush(back))
-                e.Graphics.FillRectangle(brush, face);
+            Color back = Color.FromArgb(238, 238, 238);
+            if (!Enabled)
+            {
+                back = Color.FromArgb(225, 225, 225);
+            }
+            else if (mouseDown)
+            {
+                back = Color.FromArgb(190, 205, 225);
+            }
+            else if (mouseOn)
+            {
+                back = Color.FromArgb(215, 228, 245);
+            }
+            else if (buttonState == "Change")
+            {
+                back = Color.FromArgb(200, 215, 235);
+            }
+            SolidBrush brush = new SolidBrush(back);
+            e.Graphics.FillRectangle(brush, face);
+            brush.Dispose();
             e.Graphics.DrawRectangle(Enabled ? Pens.Gray : Pens.Silver, face);
         }
     }

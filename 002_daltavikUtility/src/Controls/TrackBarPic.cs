@@ -14,6 +14,11 @@ namespace daltavik.Controls
         private const int ThumbWidth = 9;
         private int scollX;
         private bool dragging = false;
+        private int scollTranValue;
+        private Bitmap scollBitmap;
+        private Bitmap spiltUpBitmap;
+        private Bitmap spiltDownBitmap;
+        private Control tranControl;
 
         public TrackBarPic()
         {
@@ -21,10 +26,29 @@ namespace daltavik.Controls
                 | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
         }
 
-        public Bitmap ScollBitmap { get; set; }
-        public Bitmap SpiltUpBitmap { get; set; }
-        public Bitmap SpiltDownBitmap { get; set; }
-        public Control TranControl { get; set; }
+        public Bitmap ScollBitmap
+        {
+            get { return scollBitmap; }
+            set { scollBitmap = value; }
+        }
+
+        public Bitmap SpiltUpBitmap
+        {
+            get { return spiltUpBitmap; }
+            set { spiltUpBitmap = value; }
+        }
+
+        public Bitmap SpiltDownBitmap
+        {
+            get { return spiltDownBitmap; }
+            set { spiltDownBitmap = value; }
+        }
+
+        public Control TranControl
+        {
+            get { return tranControl; }
+            set { tranControl = value; }
+        }
 
         /// <summary>
         /// The thumb's left edge, from 0 to Width - thumb width.
@@ -32,10 +56,18 @@ namespace daltavik.Controls
         public int ScollX
         {
             get { return scollX; }
-            set { scollX = value; Invalidate(); }
+            set
+            {
+                scollX = value;
+                Invalidate();
+            }
         }
 
-        public int ScollTranValue { get; set; }
+        public int ScollTranValue
+        {
+            get { return scollTranValue; }
+            set { scollTranValue = value; }
+        }
 
         private int Track
         {
@@ -68,23 +100,40 @@ namespace daltavik.Controls
         private void MoveThumb(int x)
         {
             ScollX = Math.Max(0, Math.Min(Track, x - ThumbWidth / 2));
-            ScollTranValue = ScollX * 255 / Track;
-            if (TranControl != null)
-                TranControl.Invalidate();
+            scollTranValue = scollX * 255 / Track;
+            if (tranControl != null)
+            {
+                tranControl.Invalidate();
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
             int middle = Height / 2;
-            Rectangle left = new Rectangle(0, middle - 2, ScollX, 4);
-            Rectangle right = new Rectangle(ScollX, middle - 2, Width - ScollX, 4);
-            if (SpiltUpBitmap != null) e.Graphics.DrawImage(SpiltUpBitmap, left);
-            else e.Graphics.FillRectangle(Brushes.SteelBlue, left);
-            if (SpiltDownBitmap != null) e.Graphics.DrawImage(SpiltDownBitmap, right);
-            else e.Graphics.FillRectangle(Brushes.Silver, right);
-            Rectangle thumb = new Rectangle(ScollX, 0, ThumbWidth, Height - 1);
-            if (ScollBitmap != null) e.Graphics.DrawImage(ScollBitmap, thumb);
+            Rectangle left = new Rectangle(0, middle - 2, scollX, 4);
+            Rectangle right = new Rectangle(scollX, middle - 2, Width - scollX, 4);
+            if (spiltUpBitmap != null)
+            {
+                e.Graphics.DrawImage(spiltUpBitmap, left);
+            }
+            else
+            {
+                e.Graphics.FillRectangle(Brushes.SteelBlue, left);
+            }
+            if (spiltDownBitmap != null)
+            {
+                e.Graphics.DrawImage(spiltDownBitmap, right);
+            }
+            else
+            {
+                e.Graphics.FillRectangle(Brushes.Silver, right);
+            }
+            Rectangle thumb = new Rectangle(scollX, 0, ThumbWidth, Height - 1);
+            if (scollBitmap != null)
+            {
+                e.Graphics.DrawImage(scollBitmap, thumb);
+            }
             else
             {
                 e.Graphics.FillRectangle(Enabled ? Brushes.White : Brushes.Gainsboro, thumb);
