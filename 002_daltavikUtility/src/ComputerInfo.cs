@@ -93,8 +93,10 @@ namespace daltavik.Utility
                 ManagementObjectCollection moc1 = cimobject1.GetInstances();
                 foreach (ManagementObject mo in moc1)
                 {
-                    cpuInfo = mo.Properties.ToString();
+                    cpuInfo = mo.Properties["ProcessorId"].Value.ToString();
                 }
+                moc1.Dispose();
+                cimobject1.Dispose();
                 moc1 = null;
                 cimobject1 = null;
                 return cpuInfo;
@@ -124,6 +126,8 @@ namespace daltavik.Utility
                 foreach (ManagementObject mo in moc)
                 {
                 }
+                moc.Dispose();
+                cimobject.Dispose();
                 moc = null;
                 cimobject = null;
                 return mac;
@@ -149,6 +153,8 @@ namespace daltavik.Utility
                 foreach (ManagementObject mo in moc)
                 {
                 }
+                moc.Dispose();
+                cimobject.Dispose();
                 moc = null;
                 cimobject = null;
                 return st;
@@ -175,8 +181,10 @@ namespace daltavik.Utility
                 ManagementObjectCollection moc1 = cimobject1.GetInstances();
                 foreach (ManagementObject mo in moc1)
                 {
-                    HDid = Convert.ToString(mo.Properties);
+                    HDid = Convert.ToString(mo.Properties["SerialNumber"].Value);
                 }
+                moc1.Dispose();
+                cimobject1.Dispose();
                 moc1 = null;
                 cimobject1 = null;
                 return HDid;
@@ -201,8 +209,10 @@ namespace daltavik.Utility
                 ManagementObjectCollection moc = cimobject.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
-                    st = mo.ToString();
+                    st = mo["UserName"].ToString();
                 }
+                moc.Dispose();
+                cimobject.Dispose();
                 moc = null;
                 cimobject = null;
                 return st;
@@ -222,8 +232,10 @@ namespace daltavik.Utility
                 ManagementObjectCollection moc = cimobject.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
-                    st = mo.ToString();
+                    st = mo["SystemType"].ToString();
                 }
+                moc.Dispose();
+                cimobject.Dispose();
                 moc = null;
                 cimobject = null;
                 return st;
@@ -242,8 +254,10 @@ namespace daltavik.Utility
                 ManagementObjectCollection moc = cimobject.GetInstances();
                 foreach (ManagementObject mo in moc)
                 {
-                    st = mo.ToString();
+                    st = mo["TotalPhysicalMemory"].ToString();
                 }
+                moc.Dispose();
+                cimobject.Dispose();
                 moc = null;
                 cimobject = null;
                 return st;
@@ -339,9 +353,8 @@ namespace daltavik.Utility
             {
                 // aDrive needs at least three characters, such as "C:\\Videos\\a.swf", which gives
                 // "C:\\" to match DriveInfo.Name. A shorter string or null throws, since there is
-                // no catch here. The comparison is case-sensitive, so "c:\\" matches nothing and
-                // "" is returned.
-                if (d.Name == aDrive.Substring(0, 3))
+                // no catch here. The comparison ignores case, so "c:\\" matches "C:\\" too.
+                if (string.Equals(d.Name, aDrive.Substring(0, 3), StringComparison.OrdinalIgnoreCase))
                 {
                     // 1048576 is 1024 × 1024, and integer division truncates the result. For
                     // example, 5,000,000,000 bytes becomes "4768 MB". Reading TotalSize throws if
@@ -363,7 +376,7 @@ namespace daltavik.Utility
             System.IO.DriveInfo[] theDrives = System.IO.DriveInfo.GetDrives();
             foreach (System.IO.DriveInfo d in theDrives)
             {
-                if (d.Name == aDrive.Substring(0, 3))
+                if (string.Equals(d.Name, aDrive.Substring(0, 3), StringComparison.OrdinalIgnoreCase))
                 {
                     // TotalFreeSpace counts all free bytes and ignores per-user quotas. The same
                     // truncation to whole MB applies.
@@ -419,6 +432,8 @@ namespace daltavik.Utility
                         ipcoll.Add(s);
                     }
                 }
+                aa.Dispose();
+                mos.Dispose();
                 ipaddress = (string[])ipcoll.ToArray(typeof(string));
             }
             catch (Exception)
