@@ -99,6 +99,8 @@ namespace daltavik.client
             {
                 components.Dispose();
             }
+            Marshal.FreeHGlobal(flashplayerParamsPtr);
+            flashplayerParamsPtr = IntPtr.Zero;
             base.Dispose(disposing);
         }
 
@@ -576,7 +578,7 @@ namespace daltavik.client
         private void Finish_Btn_Click(object sender, EventArgs e)
         {
             // Playback is paused before the question so recording does not run on while the dialog
-            // is open.
+            // is open, and goes on after a No unless the user had paused it.
             XSwfPlayerforWin.NativeMethods.flashplayer_pause();
             if (MsgBox.Show("Information", "Encoding process not completed, quit encoding? [Yes] [No]", 2) == true)
             {
@@ -594,6 +596,10 @@ namespace daltavik.client
                 objFrequency.Show();
                 objFrequency.objFlashMsg.Show();
                 objFrequency.isEnble();
+            }
+            else if (PauseConverter_Btn.Visible)
+            {
+                XSwfPlayerforWin.NativeMethods.flashplayer_resume();
             }
 
         }
@@ -679,8 +685,10 @@ namespace daltavik.client
                 ParamLists.flashplayerParams.hwndParent = FlashPlayer_Panel.Handle;
                 ParamLists.flashplayerParams.is_unregistered = ParamLists.IsRegist;
                 int size = Marshal.SizeOf(ParamLists.flashplayerParams);
+                // The block of an earlier start on this form goes; the last one goes in Dispose.
+                Marshal.FreeHGlobal(flashplayerParamsPtr);
                 flashplayerParamsPtr = Marshal.AllocHGlobal(size);
-                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, true);
+                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
                 // Any current player is released before SwfConvert starts a new conversion into
                 // FlashPlayer_Panel.
                 XSwfPlayerforWin.NativeMethods.flashplayer_release();

@@ -404,9 +404,9 @@ namespace daltavik.client
                 // The watermark values in ParamLists are refreshed before drawing, so they always
                 // match the box on screen.
                 getLittleSelectImagePoint();
-                // The watermark file is read from the path on each paint, so the preview follows
-                // the current ParamLists.ImageWaterMarkPath.
-                DrawAlpha(e.Graphics, Image.FromFile(ParamLists.ImageWaterMarkPath), new Rectangle(myLittleRectangle.X, myLittleRectangle.Y,
+                // The watermark is the picture that btnAddWater_Click loaded from the current
+                // ParamLists.ImageWaterMarkPath.
+                DrawAlpha(e.Graphics, ImageWater, new Rectangle(myLittleRectangle.X, myLittleRectangle.Y,
                     myLittleRectangle.Width, myLittleRectangle.Height), ParamLists.ImageWaterMarkTrans);
             }
             // After any paint, the next mouse-down is treated as a move anchor, not as the start
@@ -711,6 +711,10 @@ namespace daltavik.client
                 // A new watermark always restarts as an 80x80 box at the crop's corner.
                 myLittleRectangle.Initialize(myRectangle.X, myRectangle.Y, 80, 80);
                 Trans_trackBarEx.Value = 255;
+                if (ImageWater != null)
+                {
+                    ImageWater.Dispose();
+                }
                 ImageWater = Image.FromFile(ParamLists.ImageWaterMarkPath);
                 WaterX_Btn.Enabled = true;
                 WaterXDown_btn.Enabled = true;
@@ -751,23 +755,26 @@ namespace daltavik.client
                 ParamLists.flashplayerParams.logo_deal = 0;
             }
             PicShow.Invalidate();
+            // The watermark's steppers and ratio lock read its boxes, which are filled only once a
+            // file is imported; until then they stay off, and btnAddWater_Click turns them on.
+            bool hasWaterMarkFile = IsAddWaterMark && !string.IsNullOrEmpty(ParamLists.ImageWaterMarkPath);
             txtWaterMark.Enabled = IsAddWaterMark;
             txtWaterMarkHeight.Enabled = IsAddWaterMark;
             txtWaterMarkWidth.Enabled = IsAddWaterMark;
             txtWaterMarkX.Enabled = IsAddWaterMark;
             txtWaterMarkY.Enabled = IsAddWaterMark;
-            WaterX_Btn.Enabled = IsAddWaterMark;
-            WaterXDown_btn.Enabled = IsAddWaterMark;
-            WaterYDown_Btn.Enabled = IsAddWaterMark;
-            WaterYUp_Btn.Enabled = IsAddWaterMark;
-            WaterHDown_Btn.Enabled = IsAddWaterMark;
-            WaterHUp_Btn.Enabled = IsAddWaterMark;
-            WaterWUp_Btn.Enabled = IsAddWaterMark;
-            WaterWDown_Btn.Enabled = IsAddWaterMark;
+            WaterX_Btn.Enabled = hasWaterMarkFile;
+            WaterXDown_btn.Enabled = hasWaterMarkFile;
+            WaterYDown_Btn.Enabled = hasWaterMarkFile;
+            WaterYUp_Btn.Enabled = hasWaterMarkFile;
+            WaterHDown_Btn.Enabled = hasWaterMarkFile;
+            WaterHUp_Btn.Enabled = hasWaterMarkFile;
+            WaterWUp_Btn.Enabled = hasWaterMarkFile;
+            WaterWDown_Btn.Enabled = hasWaterMarkFile;
             Improt_Btn.Enabled = IsAddWaterMark;
             TrackBar_Pic.Enabled = IsAddWaterMark;
             TrackBarScoll_Pic.Enabled = IsAddWaterMark;
-            SuoDingWater_Btn.Enabled = IsAddWaterMark;
+            SuoDingWater_Btn.Enabled = hasWaterMarkFile;
             Trans_trackBarEx.Enabled = IsAddWaterMark;
         }
         private void cbAddWaterMark_CheckedChanged(object sender, System.EventArgs e)
@@ -1045,7 +1052,7 @@ namespace daltavik.client
             int size = Marshal.SizeOf(ParamLists.flashplayerParams);
             //参数指针
             IntPtr intPtr = Marshal.AllocHGlobal(size);
-            Marshal.StructureToPtr(ParamLists.flashplayerParams, intPtr, true);
+            Marshal.StructureToPtr(ParamLists.flashplayerParams, intPtr, false);
             //释放动态lib
             NativeMethods.flashplayer_release();
             //调用swf播放动态lib
@@ -1172,7 +1179,7 @@ namespace daltavik.client
         /// </summary>
         private void CropWDown_Btn_Click(object sender, EventArgs e)
         {
-            if (myRectangle.X == imageX)
+            if (myRectangle.Width <= myRectangle.MinWidth)
             {
                 return;
             }
@@ -1198,7 +1205,7 @@ namespace daltavik.client
         /// </summary>
         private void CropHDown_Btn_Click(object sender, EventArgs e)
         {
-            if (myRectangle.Y == imageY)
+            if (myRectangle.Height <= myRectangle.MinHeight)
             {
                 return;
             }
@@ -1283,7 +1290,7 @@ namespace daltavik.client
         /// </summary>
         private void WaterWDown_Btn_Click(object sender, EventArgs e)
         {
-            if ((Convert.ToInt32(txtWaterMarkX.Text) + myLittleRectangle.Width) == myRectangle.Width)
+            if (myLittleRectangle.Width <= myLittleRectangle.MinWidth)
             {
                 return;
             }
@@ -1311,7 +1318,7 @@ namespace daltavik.client
         /// </summary>
         private void WaterHDown_Btn_Click(object sender, EventArgs e)
         {
-            if ((Convert.ToInt32(txtWaterMarkY.Text) + myLittleRectangle.Height) == myRectangle.Height)
+            if (myLittleRectangle.Height <= myLittleRectangle.MinHeight)
             {
                 return;
             }
@@ -1338,7 +1345,7 @@ namespace daltavik.client
         private void MinText(TextBox txt)
         {
             // Empty text is left unchanged. No lower bound is applied here; callers check the
-            // edges first.
+            // edges or the minimum size first.
             if (!string.IsNullOrEmpty(txt.Text))
             {
                 txt.Text = Convert.ToString(Convert.ToInt32(txt.Text) - 1);

@@ -22,6 +22,7 @@ namespace daltavik.client
             sm.MessageBody = MessageBody;
             sm.MessageButton = sType;
             sm.ShowDialog();
+            sm.Dispose();
             return sm.isYES;
         }
     }
@@ -38,6 +39,7 @@ namespace daltavik.client
             sm.MessageBody = MessageBody;
             sm.MessageButton = sType;
             sm.ShowDialog();
+            sm.Dispose();
             return sm.MsgResult;
         }
     }

@@ -227,8 +227,6 @@ namespace daltavik.client
                         break;
                 }
             }
-            else
-                base.WndProc(ref m);
         }
         private delegate int MyGrabSwfDelegate(TreeNode tn);
 
@@ -305,6 +303,7 @@ namespace daltavik.client
 
                 WebClient wc = new WebClient();
                 byte[] objData = wc.DownloadData(url);//将要截取的页面加载为对象
+                wc.Dispose();
 
                 // The page is decoded as UTF-8 whatever charset it declares.
                 string html = Encoding.UTF8.GetString(objData);
@@ -347,10 +346,15 @@ namespace daltavik.client
             OK_Btn.Enabled = true;
 
             //初始化一个视频控件
-            this.components = new System.ComponentModel.Container();
+            // The designer's container keeps its timer, to be disposed with the form.
+            this.components = this.components ?? new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Grab));
             // A new player is made on every double-click, placed on MainImg and brought to the
-            // front.
+            // front; the player of an earlier preview goes.
+            foreach (Control oldPlayer in MainImg.Controls.Find("UrlFalsh", false))
+            {
+                oldPlayer.Dispose();
+            }
             AxShockwaveFlashObjects.AxShockwaveFlash MediaPlayer = new AxShockwaveFlashObjects.AxShockwaveFlash();
             ((System.ComponentModel.ISupportInitialize)(MediaPlayer)).BeginInit();
             this.SuspendLayout();
@@ -409,24 +413,28 @@ namespace daltavik.client
             DownLoadIco_Pic.Image = Properties.Resources.loadin;
             DownLoadIng_Lable.Text = "Downloading．．．";
             WaitCallback waitCallBack = DownLoad;
-            ThreadPool.QueueUserWorkItem(waitCallBack);
+            // The pool thread works on the links as they are now: Grab may clear the tree meanwhile.
+            TreeNode[] nodes = new TreeNode[Swf_TreeView.Nodes.Count];
+            Swf_TreeView.Nodes.CopyTo(nodes, 0);
+            ThreadPool.QueueUserWorkItem(waitCallBack, nodes);
         }
 
         private void DownLoad(object o)
         {
+            TreeNode[] nodes = (TreeNode[])o;
             int isErr = 0;
             int currC = 0;
             // isErr means 0 when every ticked link was saved, 1 when a save failed (the loop stops
             // at the first failure), and 2 when no node is ticked. With an empty tree the loop
             // never runs and the success branch is taken.
-            for (int i = 0; i < Swf_TreeView.Nodes.Count; i++)
+            for (int i = 0; i < nodes.Length; i++)
             {
-                if (Swf_TreeView.Nodes[i].Checked)
+                if (nodes[i].Checked)
                 {
                     // Each file gets a random name from 0 to 99999 in the download folder, for
                     // example "<folder>swf4821.swf".
                     string Path = ParamLists.DownLoadFilePath + "swf" + r.Next(0, 100000) + ".swf";
-                    int k = APIWin32.URLDownloadToFile(null, Swf_TreeView.Nodes[i].Text.ToString(), Path, 0, IntPtr.Zero);
+                    int k = APIWin32.URLDownloadToFile(null, nodes[i].Text.ToString(), Path, 0, IntPtr.Zero);
                     if (k != 0)
                     {
                         isErr = 1;
@@ -436,8 +444,8 @@ namespace daltavik.client
                 else
                 {
                     currC++;
-                    // currC counts unticked nodes, so it reaches Count only when none is ticked.
-                    if (currC == Swf_TreeView.Nodes.Count)
+                    // currC counts unticked nodes, so it reaches Length only when none is ticked.
+                    if (currC == nodes.Length)
                         isErr = 2;
                 }
             }

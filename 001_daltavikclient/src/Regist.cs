@@ -261,10 +261,6 @@ namespace daltavik.client
                         return;
                 }
             }
-            else
-            {
-                base.WndProc(ref m);
-            }
         }
 
         private void FreeTrail_Btn_Click(object sender, EventArgs e)

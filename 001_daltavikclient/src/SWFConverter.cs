@@ -314,6 +314,7 @@ namespace daltavik.client
             // previous file's text, and the width and height below come from a freshly zeroed
             // swfinfo.
             int iResultInfo = NativeMethods.get_swf_info(swfInt, ref ParamLists.swfInfo);
+            Marshal.FreeHGlobal(swfInt);
             if (iResultInfo == 0)
             {
                 objFlashMsg.TotalLengthValue_Lable.Text = ParamLists.swfInfo.FrameCount.ToString() + " frame";
@@ -339,10 +340,12 @@ namespace daltavik.client
 
                 //首先分配内存空间  
 
+                // The block of the previous file goes: its player was released above.
+                Marshal.FreeHGlobal(flashplayerParamsPtr);
                 flashplayerParamsPtr = Marshal.AllocHGlobal(iSizeStruct);
                 //然后将该结构中控制参数复制到该所分配的内存空间处  
 
-                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, true);
+                Marshal.StructureToPtr(ParamLists.flashplayerParams, flashplayerParamsPtr, false);
 
                 // NewFlashPley and flashplayerParamsPtr point to the same block. Later restarts
                 // through either one use these parameters.
@@ -357,6 +360,7 @@ namespace daltavik.client
                 else
                 {
                     ParamLists.IsFlash = true;
+                    IsStop = false;
                 }
             }
             catch (Exception ex)

@@ -118,7 +118,6 @@ namespace daltavik.client
             SelectProfile_Panel.Parent = MainImg;
             SetControlEnble();
             
-            Back_Btn.buttonText.Click += new System.EventHandler(Back_Btn_Click);//注册按钮Click事件
         
             // The output folder starts from ParamLists.ConvertPath.
             txtOutPutFile.Text = ParamLists.ConvertPath;//默认值
@@ -208,7 +207,7 @@ namespace daltavik.client
                 //分配内存，用于存放Xml文件读取并封装的结构体数据 
                 IntPtr xmlBuffPtr = Marshal.AllocHGlobal(iSize);
                 //将托管对象（TagParam）的结构封送到非托管内存块 
-                Marshal.StructureToPtr(m_Param, xmlBuffPtr, true);
+                Marshal.StructureToPtr(m_Param, xmlBuffPtr, false);
                 //解析Profile目录下的Profile文件
                 int iRet = XmlHelper.praseXMLFolder(System.Windows.Forms.Application.StartupPath + "\\profile\\", xmlBuffPtr);
                 // Zero means the folder was parsed; any other value leaves the menu empty and
@@ -263,6 +262,7 @@ namespace daltavik.client
                         newList.Clear(); 
                     }
                 }
+                Marshal.FreeHGlobal(xmlBuffPtr);
             }
             catch (Exception ex)
             {
@@ -753,6 +753,7 @@ namespace daltavik.client
             objConfter.objOption = this;
             objConfter.objFrequency = objFrequency;
             objConfter.ShowDialog();
+            objConfter.Dispose();
             // After the converter dialog closes, the form is made transparent again, so it
             // reappears only through timerOpacity.
             this.Opacity = 0;
@@ -831,8 +832,6 @@ namespace daltavik.client
                         break;
                 }
             }
-            else
-                base.WndProc(ref m);
 
         }
         //选择默认
@@ -1154,6 +1153,7 @@ namespace daltavik.client
                 txtOutPutFile.Text = objFolder.SelectedPath + "\\";
                 ParamLists.ConvertPath = objFolder.SelectedPath + "\\";
             }
+            objFolder.Dispose();
 
         }
 

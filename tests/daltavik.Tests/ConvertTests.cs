@@ -106,10 +106,7 @@ namespace daltavik.Tests
                     Ui.Click(Ui.Find<ButtonControl>(box, "Yes_Btn").buttonText);
                 });
                 // Posted into the queue as Mono posts its mouse-enter, with the pointer's place in LParam.
-                Type xplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
-                object mouseEnter = Enum.ToObject(typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), 0x401);
-                xplatUI.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), mouseEnter.GetType(), typeof(IntPtr), typeof(IntPtr) }, null)
-                    .Invoke(null, new object[] { converter.Handle, mouseEnter, IntPtr.Zero, (IntPtr)((20 << 16) | 30) });
+                Ui.Post(converter, 0x401, IntPtr.Zero, (IntPtr)((20 << 16) | 30));
                 System.Windows.Forms.Timer later = new System.Windows.Forms.Timer { Interval = 500 };
                 later.Tick += delegate
                 {

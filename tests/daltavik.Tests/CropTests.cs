@@ -139,6 +139,46 @@ namespace daltavik.Tests
             Assert.Equal(logo, player.logo_file);
         }
 
+        [Fact]
+        public void The_size_steppers_shrink_boxes_at_an_edge_and_the_watermarks_wait_for_its_file()
+        {
+            string logo = Path.Combine(SwfFile.TempFolder("logo"), "logo.png");
+            using (Bitmap picture = new Bitmap(64, 64))
+                picture.Save(logo, System.Drawing.Imaging.ImageFormat.Png);
+            int w = 0, h = 0;
+            int[] narrowed = null;
+            bool offWithoutFile = false, onWithFile = false;
+            string[] shrunk = null;
+            InCrop((main, crop, preview) =>
+            {
+                w = preview.Width - 20;
+                h = preview.Height - 20;
+                Ui.Click(Ui.Find<ButtonControl>(crop, "CropWDown_Btn"));
+                Ui.Click(Ui.Find<ButtonControl>(crop, "CropHDown_Btn"));
+                preview.Refresh();
+                narrowed = CropArea();
+                ButtonControl widthDown = Ui.Find<ButtonControl>(crop, "WaterWDown_Btn");
+                ButtonControl ratioLock = Ui.Find<ButtonControl>(crop, "SuoDingWater_Btn");
+                Ui.Click(Ui.Find<ButtonControl>(crop, "AddWaterMark_Btn"));
+                offWithoutFile = !widthDown.Enabled && !ratioLock.Enabled;
+                Ui.ChooseFile(logo);
+                Ui.Click(Ui.Find<ButtonControl>(crop, "Improt_Btn"));
+                onWithFile = widthDown.Enabled && ratioLock.Enabled;
+                preview.Refresh();
+                // The crop box's corner onto the watermark's: both touch its right and bottom edges.
+                Drag(preview, 9 + w, 9 + h, 90, 90);
+                Ui.Click(widthDown);
+                Ui.Click(Ui.Find<ButtonControl>(crop, "WaterHDown_Btn"));
+                preview.Refresh();
+                shrunk = Watermark(crop);
+                Ui.Click(Ui.Find<ButtonControl>(crop, "Cancel_Btn"));
+            });
+            Assert.Equal(new[] { 0, 0, (w - 1) * 550 / w, (h - 1) * 400 / h }, narrowed);
+            Assert.True(offWithoutFile);
+            Assert.True(onWithFile);
+            Assert.Equal(new[] { logo, "0", "0", "79", "79" }, shrunk);
+        }
+
         static string[] Watermark(Crop crop)
         {
             return new[] { Ui.Find<TextBox>(crop, "txtWaterMark").Text, Ui.Find<TextBox>(crop, "txtWaterMarkX").Text, Ui.Find<TextBox>(crop, "txtWaterMarkY").Text,

@@ -18,10 +18,10 @@ namespace daltavik.Tests
             + "<embed src=\"http://127.0.0.1/movies/banner.swf\"><a href=\"other.html\">other</a></body></html>";
 
         /// <summary>
-        /// The served page with its two movies, the main window, Grab pressed, and act run in the
-        /// open Grab window. Downloads go to a fresh folder.
+        /// The served page with its two movies (each after swfDelay ms), the main window, Grab
+        /// pressed, and act run in the open Grab window. Downloads go to a fresh folder.
         /// </summary>
-        static string InGrab(Action<SWFConverter, Grab> act)
+        static string InGrab(Action<SWFConverter, Grab> act, int swfDelay = 0)
         {
             string movies = SwfFile.TempFolder("movies");
             string downloads = SwfFile.TempFolder("downloads");
@@ -33,7 +33,7 @@ namespace daltavik.Tests
                 { "/movies/intro.swf", File.ReadAllBytes(SwfFile.Write(Path.Combine(movies, "intro.swf"), false, 8, 550, 400, 24, 120)) },
                 { "/movies/banner.swf", File.ReadAllBytes(SwfFile.Write(Path.Combine(movies, "banner.swf"), true, 10, 468, 60, 12.5, 48)) }
             };
-            using (new PageServer(site))
+            using (new PageServer(site, swfDelay))
             {
                 Ui.Run(() =>
                 {
@@ -140,6 +140,30 @@ namespace daltavik.Tests
             string saved = Directory.GetFiles(downloads).Single();
             Assert.Matches("/swf[0-9]+\\.swf$", saved);
             Assert.Equal("CWS", Encoding.ASCII.GetString(File.ReadAllBytes(saved), 0, 3));
+        }
+
+        [Fact]
+        public void Grab_pressed_again_while_downloading_leaves_the_ticked_links_to_download()
+        {
+            string done = null;
+            string downloads = InGrab((main, grab) => Fetch(grab, "http://127.0.0.1/page.html", links =>
+            {
+                TreeView tree = Ui.Find<TreeView>(grab, "Swf_TreeView");
+                tree.Nodes[0].Checked = true;
+                tree.Nodes[1].Checked = true;
+                Ui.WhenOpen<ShowMessage>(box =>
+                {
+                    done = Ui.Find<Label>(box, "textBoxMessage").Text;
+                    box.BeginInvoke((Action)box.Close);
+                    Timer later = new Timer { Interval = 300 };
+                    later.Tick += delegate { later.Stop(); Ui.Click(Ui.Find<ButtonControl>(grab, "Cancel_Btn")); };
+                    later.Start();
+                });
+                Ui.Click(Ui.Find<ButtonControl>(grab, "DownLoad_Btn"));
+                Fetch(grab, "http://127.0.0.1/page.html", again => { });
+            }), 500);
+            Assert.Equal("Download completion", done);
+            Assert.Equal(2, Directory.GetFiles(downloads).Length);
         }
 
         [Fact]

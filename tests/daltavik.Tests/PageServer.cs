@@ -6,16 +6,18 @@ namespace daltavik.Tests
 {
     /// <summary>
     /// Serves the given pages at http://127.0.0.1/ (port 80: the program's address pattern takes
-    /// no port); any other path is 404.
+    /// no port), each movie after swfDelay milliseconds; any other path is 404.
     /// </summary>
     sealed class PageServer : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, byte[]> pages;
+        readonly int swfDelay;
 
-        public PageServer(Dictionary<string, byte[]> pages)
+        public PageServer(Dictionary<string, byte[]> pages, int swfDelay)
         {
             this.pages = pages;
+            this.swfDelay = swfDelay;
             listener.Prefixes.Add("http://127.0.0.1:80/");
             listener.Start();
             listener.BeginGetContext(Serve, null);
@@ -28,6 +30,8 @@ namespace daltavik.Tests
             catch (Exception) { return; }
             listener.BeginGetContext(Serve, null);
             byte[] body;
+            if (context.Request.Url.AbsolutePath.EndsWith(".swf"))
+                System.Threading.Thread.Sleep(swfDelay);
             if (pages.TryGetValue(context.Request.Url.AbsolutePath, out body))
             {
                 context.Response.ContentLength64 = body.Length;

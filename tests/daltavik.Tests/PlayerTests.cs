@@ -68,7 +68,7 @@ namespace daltavik.Tests
         {
             string movie = SwfFile.Write(Path.Combine(SwfFile.TempFolder("movies"), "clip.swf"), false, 8, 550, 400, 24, 120);
             ParamLists.VersionType = "Trial";
-            bool stopped = false, playing = false, foldedWithout = false;
+            bool stopped = false, playing = false, foldedWithout = false, openedAfterStop = false;
             int outBy = 0, backBy = -1;
             Ui.Run(() =>
             {
@@ -83,6 +83,10 @@ namespace daltavik.Tests
                     stopped = !ParamLists.IsFlash && !main.FlashPlayer_Panel.Visible && main.IsStop;
                     Ui.Click(Ui.Find<ButtonControl>(main, "Play_Btn"));
                     playing = ParamLists.IsFlash && main.FlashPlayer_Panel.Visible && !main.IsStop;
+                    // A movie opened after Stop plays: Pause and Play resume it, not make another.
+                    Ui.Click(Ui.Find<ButtonControl>(main, "Stop_Btn"));
+                    main.CreatNewFlash(movie);
+                    openedAfterStop = ParamLists.IsFlash && !main.IsStop;
                     Ui.Click(main.objFlashMsg.Split_Btn);
                     Wait(main, () =>
                     {
@@ -96,6 +100,7 @@ namespace daltavik.Tests
             Assert.True(foldedWithout);
             Assert.True(stopped);
             Assert.True(playing);
+            Assert.True(openedAfterStop);
             Assert.Equal(192, outBy);
             Assert.Equal(0, backBy);
         }

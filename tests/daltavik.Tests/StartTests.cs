@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading;
+using System.Windows.Forms;
 using daltavik.client;
 using daltavik.Controls;
 using daltavik.Utility;
@@ -48,6 +51,36 @@ namespace daltavik.Tests
             Assert.True(Directory.Exists(Path.Combine(folder, "ConverterSWF")));
             Assert.True(Directory.Exists(Path.Combine(folder, "DownLoadSWF")));
             Assert.StartsWith(home, ParamLists.ConvertPath);
+        }
+
+        /// <summary>
+        /// The window procedures of these forms hand what they don't handle to the base once.
+        /// </summary>
+        [Fact]
+        public void A_click_on_the_trial_options_and_grab_windows_reaches_their_handlers_once()
+        {
+            ParamLists.VersionType = "Trial";
+            List<string> counted = new List<string>();
+            Ui.Run(() =>
+            {
+                foreach (Form form in new Form[] { new Regist(), new Option(), new Grab() })
+                {
+                    int downs = 0, clicks = 0;
+                    form.MouseDown += delegate { downs++; };
+                    form.Click += delegate { clicks++; };
+                    form.Show();
+                    Ui.Post(form, 0x201, (IntPtr)1, (IntPtr)((5 << 16) | 5));
+                    Ui.Post(form, 0x202, IntPtr.Zero, (IntPtr)((5 << 16) | 5));
+                    for (int i = 0; i < 20; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    counted.Add(form.GetType().Name + " " + downs + " " + clicks);
+                    form.Close();
+                }
+            });
+            Assert.Equal(new[] { "Regist 1 1", "Option 1 1", "Grab 1 1" }, counted);
         }
 
         [Fact]

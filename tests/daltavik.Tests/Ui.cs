@@ -79,6 +79,18 @@ namespace daltavik.Tests
                 .Invoke(control, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Posts a window message into the queue, as Mono's own window system posts what the user
+        /// does.
+        /// </summary>
+        public static void Post(Control control, int message, IntPtr wParam, IntPtr lParam)
+        {
+            Type xplatUI = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUI");
+            object msg = Enum.ToObject(typeof(Form).Assembly.GetType("System.Windows.Forms.Msg"), message);
+            xplatUI.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg.GetType(), typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { control.Handle, msg, wParam, lParam });
+        }
+
         public static void RightClick(Control control)
         {
             Mouse(control, "OnMouseDown", MouseButtons.Right, 2, 2);
