@@ -637,6 +637,7 @@ namespace daltavik.client
                 FlashConvert.outfile = ParamLists.ConvertPath + ParamLists.FlashName + r.Next(1, 100) + "." + ParamLists.ExtName;
                 if (ParamLists.videodisable == 0)
                 {
+                    FlashConvert.video_disable = 0;
                     // A resolution such as "640x480" gives width 640 and height 480. Without an
                     // "x", width and height keep whatever FlashConvert already held.
                     if (ParamLists.VideoResolution.Contains("x"))
