@@ -154,9 +154,9 @@ namespace daltavik.client
         /// <param name="m"></param>
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            // Message 1544 reloads the captions and skips base here. It still reaches base at the
-            // end, after the reload.
-            if (m.Msg == 1544)
+            // The load-skin message reloads the captions and skips base here. It still reaches base
+            // at the end, after the reload.
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 Fun.SetRangFrm(this);
                 ElementObject eo = new ElementObject();
@@ -169,10 +169,9 @@ namespace daltavik.client
                 base.WndProc(ref m);//这句话一定要加上
             }
             //再添加判断消息
-            if (m.Msg == 5)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr AC = m.WParam;
-                switch (AC.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     // WM_SIZE restored: base has already handled the resize, and the timer then
                     // shows the form.
@@ -186,7 +185,7 @@ namespace daltavik.client
 
                 }
             }
-            else if (m.Msg == 1544)
+            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 base.WndProc(ref m);//这句话一定要加上
             }

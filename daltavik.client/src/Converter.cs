@@ -523,10 +523,9 @@ namespace daltavik.client
             }
             else if (m.Msg == (Int32)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr wparam = m.WParam;
                 // wParam 0 makes the window visible through the one-shot opacity timer. wParam 1
                 // hides it by making it fully transparent. Any other value is ignored.
-                switch (wparam.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     case 0:
                         timerOpacity.Start();
@@ -538,7 +537,7 @@ namespace daltavik.client
             }
             // Mono posts its own 0x401 messages (mouse-enter among them) and no native library can
             // post into its queue, so only off Mono is 0x401 the converter's end message.
-            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_START + 1 && Type.GetType("Mono.Runtime") == null)
+            else if (m.Msg == XSwfConvert.NativeConstants.CM_ON_PLAYER_END && Type.GetType("Mono.Runtime") == null)
             {
                 // Result 0 means the user accepted finishing and this form goes away. Result 1
                 // means the user declined.

@@ -668,15 +668,15 @@ namespace daltavik.client
             // Maps the crop rectangle from preview pixels to frame units. Multiplying before
             // dividing keeps precision, and the integer division truncates. Example: imageX 10,
             // imageWidth 198, FrameXmax 550 and a crop X of 109 give (109 - 10) * 550 / 198 = 275.
-            ParamLists.CropAreaX = (myRectangle.Rect.X - imageX) * Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+            ParamLists.CropAreaX = (myRectangle.Rect.X - imageX) * ParamLists.swfInfo.FrameXmax / imageWidth;
             txtAreaY.Text = myRectangle.Rect.Y.ToString();
-            ParamLists.CropAreaY = (myRectangle.Rect.Y - imageY) * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+            ParamLists.CropAreaY = (myRectangle.Rect.Y - imageY) * ParamLists.swfInfo.FrameYmax / imageHeight;
             txtAreaWidth.Text = myRectangle.Rect.Width.ToString();
             // Width and height are scaled without an origin offset. Example: 99 px * 550 / 198 =
             // 275 frame units.
-            ParamLists.CropAreaWidth = myRectangle.Rect.Width*Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+            ParamLists.CropAreaWidth = myRectangle.Rect.Width*ParamLists.swfInfo.FrameXmax / imageWidth;
             txtAreaHeight.Text = myRectangle.Rect.Height.ToString();
-            ParamLists.CropAreaHeight = myRectangle.Rect.Height*Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+            ParamLists.CropAreaHeight = myRectangle.Rect.Height*ParamLists.swfInfo.FrameYmax / imageHeight;
         }
         private void getLittleSelectImagePoint()
         {
@@ -684,13 +684,13 @@ namespace daltavik.client
             // is measured from the image origin and scaled. Example: watermark X 60 and crop X 40
             // show 20, while the stored value is (60 - 10) * 550 / 198 = 138 after truncation.
             txtWaterMarkX.Text = Convert.ToString(myLittleRectangle.X-myRectangle.X);
-            ParamLists.ImageWaterMarkX = (myLittleRectangle.Rect.X-imageX)*Convert.ToInt32(ParamLists.swfInfo.FrameXmax)/imageWidth;
+            ParamLists.ImageWaterMarkX = (myLittleRectangle.Rect.X-imageX)*ParamLists.swfInfo.FrameXmax/imageWidth;
             txtWaterMarkY.Text = Convert.ToString(myLittleRectangle.Y-myRectangle.Y);
-            ParamLists.ImageWaterMarkY = (myLittleRectangle.Rect.Y - imageY) * Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+            ParamLists.ImageWaterMarkY = (myLittleRectangle.Rect.Y - imageY) * ParamLists.swfInfo.FrameYmax / imageHeight;
             txtWaterMarkWidth.Text = Convert.ToString(myLittleRectangle.Width);
-            ParamLists.ImageWaterMarkWidth = myLittleRectangle.Rect.Width*Convert.ToInt32(ParamLists.swfInfo.FrameXmax) / imageWidth;
+            ParamLists.ImageWaterMarkWidth = myLittleRectangle.Rect.Width*ParamLists.swfInfo.FrameXmax / imageWidth;
             txtWaterMarkHeight.Text = Convert.ToString(myLittleRectangle.Height);
-            ParamLists.ImageWaterMarkHeight = myLittleRectangle.Rect.Height*Convert.ToInt32(ParamLists.swfInfo.FrameYmax) / imageHeight;
+            ParamLists.ImageWaterMarkHeight = myLittleRectangle.Rect.Height*ParamLists.swfInfo.FrameYmax / imageHeight;
         }
         private void btnAddWater_Click(object sender, EventArgs e)
         {
@@ -993,12 +993,12 @@ namespace daltavik.client
         }
         #endregion
         /// <summary>
-        /// Messages 1544 and 5 are consumed here and never reach base.WndProc.
+        /// The load-skin and WM_SIZE messages are consumed here and never reach base.WndProc.
         /// </summary>
         protected override void WndProc(ref Message m)
         {
             // Re-applies skin range and language, the same steps the constructor runs.
-            if (m.Msg == 1544)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 Fun.SetRangFrm(this);
                 ElementObject objElementObject = new ElementObject();
@@ -1006,10 +1006,9 @@ namespace daltavik.client
                 objElementObject.ActiveFrm = this;
                 Fun.ChangLang(this, "");
             }
-            else if (m.Msg == 5)
+            else if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr WParam = m.WParam;
-                switch (WParam.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     // Starts the one-shot timer that sets Opacity to 1.
                     case 0:

@@ -200,7 +200,7 @@ namespace daltavik.client
         protected override void WndProc(ref Message m)
         {
             //改变皮肤所发送的消息
-            if (m.Msg == 0x608)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 Fun.SetRangFrm(this); //圆角设置
                 ElementObject obj = new ElementObject();
@@ -214,10 +214,9 @@ namespace daltavik.client
             // Message 0x05 is WM_SIZE. On a restore (wParam 0) the opacity timer starts, and its
             // tick makes the form visible again. On a minimize (wParam 1) the form goes fully
             // transparent.
-            if (m.Msg == 0x05)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr i = m.WParam;
-                switch (i.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     case 0:
                         timerOpacity.Start();

@@ -230,9 +230,9 @@ namespace daltavik.client
 
         protected override void WndProc(ref Message m)
         {
-            // For 0x608 the region and language are reapplied, and the message is not passed to
-            // base.
-            if (m.Msg == 0x608)
+            // For the load-skin message the region and language are reapplied, and the message is not
+            // passed to base.
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 Fun.SetRangFrm(this);
                 ElementObject objElm = new ElementObject
@@ -248,7 +248,7 @@ namespace daltavik.client
             }
             // For WM_SIZE, SIZE_RESTORED (0) starts the fade-in and SIZE_MINIMIZED (1) makes the
             // form transparent again. Both return without further processing.
-            if (m.Msg == 5)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
                 switch (m.WParam.ToInt32())
                 {

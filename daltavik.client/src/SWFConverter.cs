@@ -161,7 +161,7 @@ namespace daltavik.client
 
             this.MouseDown += new MouseEventHandler(From_MouseDown);
 
-            // Same language setup that WndProc repeats when message 1544 arrives.
+            // Same language setup that WndProc repeats when the load-skin message arrives.
             Fun.SetRangFrm(this);
             ElementObject objElementObject = new ElementObject();
             objElementObject.CurrLangStr = "en_us";
@@ -331,8 +331,8 @@ namespace daltavik.client
                 // managed layout size.
                 ParamLists.flashplayerParams.cbSize = Convert.ToUInt32(Marshal.SizeOf(typeof(FLASHPLAYERPARAMS)));
                 ParamLists.flashplayerParams.file = ParamLists.FlashFileName;
-                ParamLists.flashplayerParams.flash_height = Convert.ToInt32(ParamLists.swfInfo.FrameYmax);
-                ParamLists.flashplayerParams.flash_width = Convert.ToInt32(ParamLists.swfInfo.FrameXmax);
+                ParamLists.flashplayerParams.flash_height = ParamLists.swfInfo.FrameYmax;
+                ParamLists.flashplayerParams.flash_width = ParamLists.swfInfo.FrameXmax;
                 // The player is parented to the panel's window. Reading Handle creates that window
                 // if it does not exist yet.
                 ParamLists.flashplayerParams.hwndParent = FlashPlayer_Panel.Handle;
@@ -762,8 +762,8 @@ namespace daltavik.client
 
         protected override void WndProc(ref System.Windows.Forms.Message m)
         {
-            // Message 1544 reloads the language resources and is not passed to base.WndProc.
-            if (m.Msg == 1544)
+            // The load-skin message reloads the language resources and is not passed to base.WndProc.
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 //加载相关语言包资源
 
@@ -781,10 +781,9 @@ namespace daltavik.client
             // This check runs after base handling. WParam is matched against FrequencyForm values:
             // FROM_LOAD starts the timer that makes the form visible, and FROM_SHOW hides it
             // again.
-            if (m.Msg == 5)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr I = m.WParam;
-                switch (I.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     case (int)FrequencyForm.FROM_LOAD:
                         Scoll_timer.Start();

@@ -353,7 +353,7 @@ namespace daltavik.client
         {
             // A skin-change message: it reapplies skin and language and returns without reaching
             // base.WndProc, so the default handling never sees it.
-            if (m.Msg == 1544)//换肤
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)//换肤
             {
                 Fun.SetRangFrm(this);
                 ElementObject eo = new ElementObject();
@@ -370,10 +370,9 @@ namespace daltavik.client
             // This is checked only after base.WndProc has handled the resize. In wParam, 0 means
             // restored and 1 means minimized. Restoring starts the timer, which makes the form
             // visible again; minimizing hides it by making it fully transparent.
-            if (m.Msg == 0x00000005)  //窗口大小发生改变 
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)  //窗口大小发生改变 
             {
-                IntPtr getint = m.WParam; //state为窗口大小的改变后的是最大化，还是最小化，还是正常                
-                switch (getint.ToInt32())
+                switch (m.WParam.ToInt32()) //state为窗口大小的改变后的是最大化，还是最小化，还是正常
                 {
                     case 0:
                         this.timerOpacity.Start();

@@ -800,9 +800,9 @@ namespace daltavik.client
         //窗体换肤
         protected override void WndProc(ref Message m)      //重写
         {
-            // Message 1544 reapplies the skin and language, and this first branch does not pass it
-            // to base.WndProc.
-            if (m.Msg == 1544)
+            // The load-skin message reapplies the skin and language, and this first branch does not
+            // pass it to base.WndProc.
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_LOAD_SKIN)
             {
                 Fun.SetRangFrm(this);
                 ElementObject obj = new ElementObject();
@@ -815,12 +815,11 @@ namespace daltavik.client
                 base.WndProc(ref m);
 
 
-            // Message 5 is WM_SIZE. WParam 0 (restored) starts timerOpacity to show the form; 1
+            // WM_SIZE: WParam 0 (restored) starts timerOpacity to show the form; 1
             // (minimized) makes the form fully transparent.
-            if (m.Msg == 5)
+            if (m.Msg == (int)WindowsSendMessage.Messages.WM_USER_CONSTANT_MAXIMIZESHOW)
             {
-                IntPtr _LParam = m.WParam;
-                switch (_LParam.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     case 0:
                         timerOpacity.Start();
