@@ -347,7 +347,7 @@ namespace daltavik.Utility
         /// <returns></returns>
         public static string GetTotalDiscSpace(string aDrive)
         {
-            string aa = string.Empty;
+            string totalSpace = string.Empty;
             System.IO.DriveInfo[] theDrives = System.IO.DriveInfo.GetDrives();
             foreach (System.IO.DriveInfo d in theDrives)
             {
@@ -359,11 +359,11 @@ namespace daltavik.Utility
                     // 1048576 is 1024 × 1024, and integer division truncates the result. For
                     // example, 5,000,000,000 bytes becomes "4768 MB". Reading TotalSize throws if
                     // the matched drive is not ready.
-                    aa = (d.TotalSize / 1048576).ToString() + " MB";
+                    totalSpace = (d.TotalSize / 1048576).ToString() + " MB";
                     break;
                 }
             }
-            return aa;
+            return totalSpace;
         }
         /// <summary>
         /// 获取剩余空间
@@ -372,7 +372,7 @@ namespace daltavik.Utility
         /// <returns></returns>
         public static string GetFreeDiscSpace(string aDrive)
         {
-            string bb = string.Empty;
+            string freeSpace = string.Empty;
             System.IO.DriveInfo[] theDrives = System.IO.DriveInfo.GetDrives();
             foreach (System.IO.DriveInfo d in theDrives)
             {
@@ -380,11 +380,11 @@ namespace daltavik.Utility
                 {
                     // TotalFreeSpace counts all free bytes and ignores per-user quotas. The same
                     // truncation to whole MB applies.
-                    bb = (d.TotalFreeSpace / 1048576).ToString() + " MB";
+                    freeSpace = (d.TotalFreeSpace / 1048576).ToString() + " MB";
                     break;
                 }
             }
-            return bb;
+            return freeSpace;
         }
         /// <summary>
         /// 获取IP---GetIPAddressMethod，获取第一个
@@ -422,17 +422,17 @@ namespace daltavik.Utility
                 ms.Connect();
                 var q = new ObjectQuery("Select IPAddress from Win32_NetworkAdapterConfiguration where IPEnabled=TRUE");
                 var mos = new ManagementObjectSearcher(ms, q);
-                ManagementObjectCollection aa = mos.Get();
-                foreach (ManagementObject str in aa)
+                ManagementObjectCollection adapters = mos.Get();
+                foreach (ManagementObject adapter in adapters)
                 {
                     // A null IPAddress on any adapter throws here. The catch then returns the
                     // empty array and drops the addresses already gathered.
-                    foreach (string s in (string[])str.Properties["IPAddress"].Value)
+                    foreach (string s in (string[])adapter.Properties["IPAddress"].Value)
                     {
                         ipcoll.Add(s);
                     }
                 }
-                aa.Dispose();
+                adapters.Dispose();
                 mos.Dispose();
                 ipaddress = (string[])ipcoll.ToArray(typeof(string));
             }
