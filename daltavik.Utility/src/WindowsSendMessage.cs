@@ -16,10 +16,6 @@ namespace daltavik.Utility
             /// WM_SIZE: the window was restored (wParam 0) or minimized (wParam 1).
             /// </summary>
             WM_USER_CONSTANT_MAXIMIZESHOW = 0x0005,
-            /// <summary>
-            /// WM_USER; WM_USER_START + 1 is the converter's end message.
-            /// </summary>
-            WM_USER_START = 0x400,
             WM_USER_LOAD_SKIN = 0x608
         }
 
